@@ -1,0 +1,12 @@
+using Microsoft.FSharp.Core;
+
+/// <summary>
+/// Defines gravity values, including the Moon's.
+/// </summary>
+public static partial class Gravity {
+  public static double Lunar {
+    get {
+      return EventBindings.GravityValues.LunarGravity;
+    }
+  }
+}
