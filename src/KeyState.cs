@@ -46,4 +46,11 @@ public partial class KeyState : IDisposable
         this.disposables = FSharpList<IDisposable>.Cons(item, disposables);
     }
 
+    internal void forget()
+    {
+        foreach (IDisposable item in disposables)
+            item.Dispose();
+        this.disposables = FSharpList<IDisposable>.Empty;
+    }
+
 }

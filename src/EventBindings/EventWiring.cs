@@ -1,16 +1,12 @@
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
-using Microsoft.FSharp.Data.UnitSystems.SI.UnitSymbols;
 using Microsoft.FSharp.Control;
 using System;
 using System.Collections.Generic;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Documents;
-using System.Windows.Ink;
 using System.Windows.Input;
 using System.Windows.Media;
-using System.Windows.Media.Animation;
 using System.Windows.Shapes;
 
 namespace EventBindings {

@@ -12,7 +12,7 @@ namespace EventBindings
             }
             public override double Invoke(Line2 line)
             {
-                return (line.endPoint.cv - line.startPoint.cv) / (line.endPoint.cu - line.startPoint.cu);
+                return (line.endPoint.yValue - line.startPoint.yValue) / (line.endPoint.xValue - line.startPoint.xValue);
             }
         }
         //  (\(line : Line2) -> 
@@ -28,7 +28,7 @@ namespace EventBindings
             public Microsoft.FSharp.Core.FSharpFunc<Line2,double> computeDX;
             public override double Invoke(Line2 line)
             {
-                return line.startPoint.cv - line.startPoint.cu * computeDX.Invoke(line);
+                return line.startPoint.yValue - line.startPoint.xValue * computeDX.Invoke(line);
             }
         }
     }

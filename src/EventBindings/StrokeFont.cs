@@ -149,8 +149,8 @@ namespace EventBindings {
       // at (0,0).
       global::EventBindings.StrokeFont.StrokeSet35 = ListOf(Stroke(0, 0, 2, 0, 2, 1, 0, 1, 0, 2, 2, 2, 2, 1, 0, 1, 0, 0));
       global::EventBindings.StrokeFont.StrokeSet36 = ListOf(Stroke(2, 2, 2, 0, 0, 0, 0, 1, 2, 1));
-      // The same two grid corners as StrokeSet38, in the opposite diagonal direction.
-      global::EventBindings.StrokeFont.StrokeSet37 = ListOf(Stroke(2, 0, 0, 2));
+      // The diagonal from the top left corner down to the bottom right one.
+      global::EventBindings.StrokeFont.StrokeSet37 = ListOf(Stroke(0, 0, 2, 2));
       // The mirror diagonal of StrokeSet37.
       global::EventBindings.StrokeFont.StrokeSet38 = ListOf(Stroke(0, 2, 2, 0));
       // The stroke ends at its starting point (1,1), which closes a small square in one corner of

@@ -1,12 +1,9 @@
 using Microsoft.FSharp.Core;
 using Microsoft.FSharp.Collections;
-using Microsoft.FSharp.Data.UnitSystems.SI.UnitSymbols;
 using Microsoft.FSharp.Control;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Ink;
-using System.Windows.Media.Animation;
 
 namespace EventBindings {
   /// <summary>
