@@ -8,7 +8,6 @@ namespace System.Windows.Media
     public enum MediaElementState
     {
         Closed,
-        Opening,
         Buffering,
         Playing,
         Paused,
