@@ -72,8 +72,10 @@ public struct Line2
 
     public static Vector2 PointOfIntersection(Line2 a, Line2 b)
     {
-        // Treats each segment as the infinite line y = slope * x + intercept; a vertical segment
-        // gives an infinite slope, and parallel segments give a zero denominator below.
+        // Treats each segment as the infinite line y = slope * x + intercept; a vertical segment has
+        // no slope, so the lines meet at its X, on the other line. Parallel segments, two vertical
+        // ones too, give no finite point.
+        if (a.V1.X == a.V2.X && b.V1.X != b.V2.X) return PointOfIntersection(b, a);
         Func<Line2, double> zero = v => (v.V2.Y - v.V1.Y) / (v.V2.X - v.V1.X);
         Func<Line2, double> one = v => v.V1.Y - zero(v) * v.V1.X;
 
@@ -82,7 +84,7 @@ public struct Line2
         
         // Solves slope(a) * x + intercept(a) = slope(b) * x + intercept(b); e.g. y = x and y = -x
         // + 2 meet at X = 1, Y = 1.
-        double X = -yDiff / xDiff;
+        double X = (b.V1.X == b.V2.X) ? b.V1.X : -yDiff / xDiff;
 
         double Y = one(a) + X * zero(a);
 

@@ -49,6 +49,10 @@ public class RulesTests
         Assert.False(Line2.Intersect(line(0, 0, 10, 10), line(0, 10, 4, 6)));
         Assert.False(Line2.Intersect(line(0, 0, 4, 4), line(0, 10, 10, 0)));
         Assert.False(Line2.Intersect(line(0, 0, 10, 0), line(0, 1, 10, 1)));
+        // A vertical segment, as either one, crosses; two vertical ones don't.
+        Assert.True(Line2.Intersect(line(5, 0, 5, 10), line(0, 0, 10, 10)));
+        Assert.True(Line2.Intersect(line(0, 10, 10, 0), line(5, 10, 5, 0)));
+        Assert.False(Line2.Intersect(line(5, 0, 5, 10), line(5, 2, 5, 8)));
 
         Vector2[] terrain = { new Vector2(0, 5), new Vector2(10, 5), new Vector2(20, 8) };
         FSharpOption<Line2> hit = Collisions.tryFindCollisionLine(new[] { new Vector2(4, 0), new Vector2(6, 10) }, terrain);
