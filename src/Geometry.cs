@@ -27,8 +27,7 @@ public struct Vector2
 
     public static double length(Vector2 vector)
     {
-        double somshit = Math.Pow(vector.X, 2) + Math.Pow(vector.Y, 2);
-        return Math.Sqrt(somshit);
+        return Math.Sqrt(Math.Pow(vector.X, 2) + Math.Pow(vector.Y, 2));
     }
 
     public static Vector2 normalize(Vector2 vector)
@@ -76,17 +75,17 @@ public struct Line2
         // no slope, so the lines meet at its X, on the other line. Parallel segments, two vertical
         // ones too, give no finite point.
         if (a.V1.X == a.V2.X && b.V1.X != b.V2.X) return PointOfIntersection(b, a);
-        Func<Line2, double> zero = v => (v.V2.Y - v.V1.Y) / (v.V2.X - v.V1.X);
-        Func<Line2, double> one = v => v.V1.Y - zero(v) * v.V1.X;
+        Func<Line2, double> slope = v => (v.V2.Y - v.V1.Y) / (v.V2.X - v.V1.X);
+        Func<Line2, double> intercept = v => v.V1.Y - slope(v) * v.V1.X;
 
-        double yDiff = one(a) - one(b);
-        double xDiff = zero(a) - zero(b);
+        double yDiff = intercept(a) - intercept(b);
+        double xDiff = slope(a) - slope(b);
         
         // Solves slope(a) * x + intercept(a) = slope(b) * x + intercept(b); e.g. y = x and y = -x
         // + 2 meet at X = 1, Y = 1.
         double X = (b.V1.X == b.V2.X) ? b.V1.X : -yDiff / xDiff;
 
-        double Y = one(a) + X * zero(a);
+        double Y = intercept(a) + X * slope(a);
 
         return new Vector2(X, Y);
     }
