@@ -29,17 +29,17 @@ public static class Play {
     }
     // Wrapping moves the lander by one full width or height. A lander more than one span outside
     // is only moved partway per frame.
-    if (lander.X < 1.0*left) {
-      lander.Teleport(lander.X + 1.0*width, lander.Y);
+    if (lander.X < left) {
+      lander.Teleport(lander.X + width, lander.Y);
     }
-    if (lander.X > 1.0*(left+width)) {
-      lander.Teleport(lander.X - 1.0*width, lander.Y);
+    if (lander.X > left + width) {
+      lander.Teleport(lander.X - width, lander.Y);
     }
-    if (lander.Y < 1.0*top) {
-      lander.Teleport(lander.X, lander.Y + 1.0*height);
+    if (lander.Y < top) {
+      lander.Teleport(lander.X, lander.Y + height);
     }
-    if (lander.Y > 1.0*(top+height)) {
-      lander.Teleport(lander.X, lander.Y - 1.0*height);
+    if (lander.Y > top + height) {
+      lander.Teleport(lander.X, lander.Y - height);
     }
     // Position is wrapped before the physics step, so this frame's movement may leave the lander
     // briefly out of bounds.

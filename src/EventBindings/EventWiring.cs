@@ -47,7 +47,7 @@ namespace EventBindings {
         this.eventTarget = eventTarget;
       }
       public override Unit Invoke(MouseButtonEventHandler eventDelegate) {
-        ((UIElement)eventTarget).MouseLeftButtonUp += eventDelegate;
+        eventTarget.MouseLeftButtonUp += eventDelegate;
         return null;
       }
     }
@@ -58,7 +58,7 @@ namespace EventBindings {
         this.eventTarget = eventTarget;
       }
       public override Unit Invoke(MouseButtonEventHandler eventDelegate) {
-        ((UIElement)eventTarget).MouseLeftButtonUp -= eventDelegate;
+        eventTarget.MouseLeftButtonUp -= eventDelegate;
         return null;
       }
     }
@@ -94,7 +94,7 @@ namespace EventBindings {
       /// game update runs.
       /// </summary>
       public override Unit Invoke(Unit _) {
-        game.@remove<UIElement>(prompt.Control);
+        game.remove(prompt.Control);
         game.startGame();
         return null;
       }
@@ -103,7 +103,7 @@ namespace EventBindings {
       public GameControl game;
       public MediaElement mediaElement;
       public override Unit Invoke(Unit _) {
-        game.@remove<MediaElement>(mediaElement);
+        game.remove(mediaElement);
         return null;
       }
     }
