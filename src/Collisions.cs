@@ -39,19 +39,17 @@ public static class Collisions {
       int length = ArrayModule.Length<Vector2>(vertices);
       Tuple<Vector2,Vector2>[] array = ArrayModule.Zip<Vector2,Vector2>(ArrayModule.GetSubArray<Vector2>(vertices, 0, length - 1), ArrayModule.GetSubArray<Vector2>(vertices, 1, length - 1));
       FSharpFunc<Tuple<Vector2,Vector2>,Line2> conv = new Collisions.PointPairToLine();
-      Tuple<Vector2,Vector2>[] value = array;
-      if(value == null) {
+      if(array == null) {
         Operators.Raise<Unit>(new ArgumentNullException("array"));
       }
-      Tuple<Vector2,Vector2>[] value1 = value;
-      int length1 = value1.Length;
+      int length1 = array.Length;
       Line2[] result = new Line2[length1];
       int start = 0;
       int num = length1 - 1;
       // The loop is skipped when there are no pairs, leaving an empty result array.
       if(num >= start) {
         do {
-          result[start] = conv.Invoke(value1[start]);
+          result[start] = conv.Invoke(array[start]);
           start = start + 1;
         }
         while (start != num + 1);
@@ -79,13 +77,7 @@ public static class Collisions {
     /// hit.
     /// </summary>
     public override bool Invoke(Line2 terrainLine) {
-      FSharpOption<Line2> matchValue = ArrayModule.TryFind<Line2>(new Collisions.LineIntersectsPredicate(terrainLine), landerLines);
-      if(matchValue != null) {
-        return true;
-      }
-      else {
-        return false;
-      }
+      return ArrayModule.TryFind<Line2>(new Collisions.LineIntersectsPredicate(terrainLine), landerLines) != null;
     }
   }
 }

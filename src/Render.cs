@@ -21,8 +21,7 @@ public static class Render
         };
         // The sequence is lazy and is enumerated only once, by the Iterate below.
         IEnumerable<Point> points = SeqModule.Map(new VertexToPoint(), vertices);
-        PointCollection lno = line.Points;
-        SeqModule.Iterate(new PointCollectionAdder(lno), points);
+        SeqModule.Iterate(new PointCollectionAdder(line.Points), points);
         return line;
     }
 
@@ -36,8 +35,7 @@ public static class Render
         // than two vertices give an empty list.
         Tuple<FSharpList<Line>, FSharpOption<Vector2>> result = SeqModule.Fold(new LineFolder(), initial, vectors);
         // The list is in reverse order of the input because each segment is consed onto the front.
-        FSharpList<Line> lines = result.Item1;
-        return lines;
+        return result.Item1;
     }
 
     internal class VertexToPoint : FSharpFunc<Vector2, Point>
@@ -46,9 +44,9 @@ public static class Render
         {
         }
 
-        public override Point Invoke(Vector2 arg00)
+        public override Point Invoke(Vector2 vertex)
         {
-            return Vector2.toPoint(arg00);
+            return Vector2.toPoint(vertex);
         }
     }
 
@@ -61,9 +59,9 @@ public static class Render
             Points = points;
         }
 
-        public override Unit Invoke(Point arg00)
+        public override Unit Invoke(Point point)
         {
-            Points.Add(arg00);
+            Points.Add(point);
             // F# represents unit as null, so returning null is the normal unit result.
             return null;
         }

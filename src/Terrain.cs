@@ -19,10 +19,9 @@ public static class Terrain
     {
         // The floats are widened to doubles before scaling so the products are computed in double
         // precision.
-        Tuple<double, double>[] d2f = ArrayModule.Map(new TupleToDoubleConverter(), data);
+        Tuple<double, double>[] points = ArrayModule.Map(new TupleToDoubleConverter(), data);
         // A new array is built on every call, and the sample array itself is not modified.
-        Vector2[] vs = ArrayModule.Map(new VertexScaler(scaleX, scaleY), d2f);
-        return vs;
+        return ArrayModule.Map(new VertexScaler(scaleX, scaleY), points);
     }
 
     internal class TupleToDoubleConverter : FSharpFunc<Tuple<float, float>, Tuple<double, double>>

@@ -6,9 +6,7 @@ namespace EventBindings {
     internal static readonly double LunarGravity;
     internal static int Frames;
     static GravityValues() {
-      double earth = Gravity.Earth;
-      double lunar = earth / 6.0;
-      LunarGravity = lunar;
+      LunarGravity = Gravity.Earth / 6.0;
     }
   }
 }
