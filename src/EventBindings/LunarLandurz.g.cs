@@ -3,7 +3,7 @@ namespace EventBindings
     static class LineFunctions
     {
         //  (\(line : Line2) -> 
-        //  (line.startPoint.cv - line.endPoint.cv) / (line.startPoint.cu - line.endPoint.cu)) 
+        //  (line.startPoint.yValue - line.endPoint.yValue) / (line.startPoint.xValue - line.endPoint.xValue)) 
         [System.Serializable]
         internal class SlopeCalculator : Microsoft.FSharp.Core.FSharpFunc<Line2,double>
         {
@@ -16,8 +16,8 @@ namespace EventBindings
             }
         }
         //  (\(line : Line2) -> 
-        //  line.startPoint.cv - 
-        //  line.startPoint.cu * computeDX line) 
+        //  line.startPoint.yValue - 
+        //  line.startPoint.xValue * computeDX line) 
         [System.Serializable]
         internal class InterceptCalculator : Microsoft.FSharp.Core.FSharpFunc<Line2,double>
         {
