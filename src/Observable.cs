@@ -12,8 +12,8 @@ public static class Observable {
   public static void run<a>(FSharpFunc<Unit, Unit> f, IObservable<a> observable) {
     // The ref cell starts null and is filled after Subscribe returns; a source that emits during
     // Subscribe would call Dispose on null.
-    FSharpRef<IDisposable> value = Operators.Ref<IDisposable>(null);
-    Operators.op_ColonEquals<IDisposable>(value, ObservableModule.Subscribe<a>(new Observable.SubscriptionObserver<a>(f, value), observable));
+    FSharpRef<IDisposable> subscription = Operators.Ref<IDisposable>(null);
+    Operators.op_ColonEquals<IDisposable>(subscription, ObservableModule.Subscribe<a>(new Observable.SubscriptionObserver<a>(f, subscription), observable));
   }
   [Serializable]
   internal class SubscriptionObserver<a> : FSharpFunc<a, Unit> {
